@@ -10,11 +10,9 @@ public class XmlReferenceDto
     /// <summary>
     /// Ссылка на подписываемый узел в документе. Если не указан - подписывается весь документ.
     /// </summary>
-    [Required(ErrorMessage = "Необходимо указать URI (ссылку на узел в документе).")]
+    [Required(AllowEmptyStrings = true, ErrorMessage = "Необходимо указать URI (ссылку на узел в документе).")]
     public required string URI
     {
-        // Required rejects an empty URI, even though the summary says an empty value means the
-        // whole document.
         get;
         init;
     }

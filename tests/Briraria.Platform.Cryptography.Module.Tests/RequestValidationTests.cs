@@ -55,4 +55,11 @@ public class RequestValidationTests
         Assert.Equal(["CertId", "CertData"], error.MemberNames);
         Assert.Empty(Validate(new XmlDsigPrepareRequestDto { File = File, References = [], CertData = "MIIB" }));
     }
+
+    [Fact]
+    public void EmptyReferenceUriMeansTheWholeDocumentButMissingUriIsRejected()
+    {
+        Assert.Empty(Validate(new XmlReferenceDto { URI = "" }));
+        Assert.Single(Validate(new XmlReferenceDto { URI = null! }));
+    }
 }
