@@ -29,7 +29,7 @@ public static class SesCertInfoDtoExtensions
         var surname         = firstSpaceIndex != -1 ? dto.FullName.Substring(0, firstSpaceIndex) : dto.FullName;
         var givenName       = firstSpaceIndex != -1 ? dto.FullName.Substring(firstSpaceIndex + 1) : "";
 
-        var sesCertInfoData = new SesCertInfo
+        return new SesCertInfo
         {
             ID                 = dto.ID,
             Surname            = surname,
@@ -43,7 +43,5 @@ public static class SesCertInfoDtoExtensions
             Locality           = dto.Locality,
             Address            = dto.Address
         };
-
-        return sesCertInfoData;
     }
 }

@@ -21,14 +21,12 @@ public static class XmlReferenceDtoExtensions
         }
 
         // Empty DigestAlg and TransformUrl are passed on unchanged; no default is filled in here.
-        var xmlReferenceData = new XmlReference
+        return new XmlReference
         {
             URI          = reference.URI,
             DigestAlg    = reference.DigestAlg,
             TransformUrl = reference.TransformUrl,
         };
-
-        return xmlReferenceData;
     }
 
     /// <summary>
